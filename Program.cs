@@ -1,5 +1,4 @@
 #:property EnableDefaultCompileItems=true
-#:property Nullable=disable
 using HutongGames.PlayMaker;
 using HutongGames.PlayMaker.Actions;
 using UnityEngine;

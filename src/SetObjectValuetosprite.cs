@@ -32,7 +32,7 @@ namespace HutongGames.PlayMaker.Actions
 			// by the configured colour each time the state is entered.
 			spriteRenderer = go.GetComponent<SpriteRenderer>();
 			spriteRenderer.color = objectValue.Value;
-			
+			if (!everyFrame) Finish();
 		}
 	}
 }

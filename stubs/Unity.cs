@@ -1,4 +1,4 @@
-// Stand-in for Unity and PlayMaker: only what is called.
+// Stand-in for Unity and PlayMaker.
 using UnityEngine;
 
 namespace UnityEngine
@@ -19,5 +19,5 @@ namespace HutongGames.PlayMaker
 	public class FsmColor { public Color Value; }
 	public class FsmOwnerDefault;
 	public class Fsm(GameObject owner) { public GameObject GetOwnerDefaultTarget(FsmOwnerDefault ownerDefault) => owner; }
-	public abstract class FsmStateAction { public Fsm Fsm; public abstract void Reset(); public abstract void OnEnter(); }
+	public abstract class FsmStateAction { public Fsm Fsm; public abstract void Reset(); public abstract void OnEnter(); public void Finish() => Console.WriteLine("FINISHED"); }
 }
